@@ -1,8 +1,6 @@
 using System;
 using Unity.VisualScripting;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot {

@@ -3,7 +3,6 @@ using System.Dynamic;
 using System.Linq;
 using UnityEngine.Scripting;
 using UnityEngine;
-using Debug = UnityEngine.Debug;
 using Unity.VisualScripting;
 
 namespace Unity.VisualScripting.Generated.Aot

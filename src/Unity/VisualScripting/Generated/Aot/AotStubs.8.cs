@@ -4,8 +4,6 @@ namespace Unity.VisualScripting.Generated.Aot
   using Unity.VisualScripting;
   using UnityEngine;
   using UnityEngine.Scripting;
-  using UnityEngine.UIElements;
-  using UnityEngine.TextCore;
 
   public partial class AotStubs
   {

@@ -3,8 +3,7 @@ using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Inequality()

@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// new code can be generated.
     /// </summary>
     [Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
         /// <summary>
         /// The class and every stub carry Preserve because nothing in the project calls these
         /// methods. Without the attribute the linker would remove them as unused, and with them

@@ -1,0 +1,93 @@
+// A stand-in for the Unity engine, not the engine: the base object, components and scripts,
+// with only the members that the scripts in src/ and the host in example/ call.
+using System;
+using System.Collections;
+
+namespace UnityEngine
+{
+    public class Object
+    {
+        public virtual string name { get; set; }
+
+        public static implicit operator bool(Object value)
+        {
+            return value != null;
+        }
+    }
+
+    public class Component : Object
+    {
+        public GameObject gameObject;
+
+        public Transform transform
+        {
+            get { return gameObject.transform; }
+        }
+
+        public string tag
+        {
+            get { return gameObject.tag; }
+        }
+
+        public override string name
+        {
+            get { return gameObject.name; }
+            set { gameObject.name = value; }
+        }
+
+        public T GetComponent<T>()
+        {
+            return gameObject.GetComponent<T>();
+        }
+    }
+
+    public class Behaviour : Component
+    {
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            Coroutine coroutine = new Coroutine(routine);
+            if (routine.MoveNext())
+                Player.coroutines.Add(coroutine);
+            return coroutine;
+        }
+    }
+
+    public class Coroutine
+    {
+        public IEnumerator routine;
+        public int frame = Player.frame;
+
+        public Coroutine(IEnumerator routine)
+        {
+            this.routine = routine;
+        }
+    }
+
+    public class Transform : Component
+    {
+        public Vector3 position;
+        public Quaternion rotation = Quaternion.identity;
+
+        // No parents here, so the local rotation is the world rotation.
+        public Quaternion localRotation
+        {
+            get { return rotation; }
+            set { rotation = value; }
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public class RequireComponent : Attribute
+    {
+        public Type type;
+
+        public RequireComponent(Type type)
+        {
+            this.type = type;
+        }
+    }
+}
