@@ -36,8 +36,8 @@ public class Learning : MonoBehaviour
     }
     public void ToggleGena()
     {
-        // Selecting one song hides the other song's image, but it does not clear the other song's
-        // visibility flag.
+        // Selecting one song hides the other song's image and clears the other song's visibility
+        // flag.
         if (isVisibleImg1 == true)
         {
             genaImg.SetActive(false);
@@ -56,6 +56,7 @@ public class Learning : MonoBehaviour
             Startbut.SetActive(true);
             Endbut.SetActive(true);
             isVisibleImg1 = true;
+            isVisibleImg2 = false;
             StaticClass.isGena = true;
         }
     }
@@ -81,6 +82,7 @@ public class Learning : MonoBehaviour
             Startbut.SetActive(true);
             Endbut.SetActive(true);
             isVisibleImg2 = true;
+            isVisibleImg1 = false;
             StaticClass.isGena = false;
         }
     }

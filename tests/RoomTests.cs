@@ -185,6 +185,12 @@ public class RoomTests
         Assert.False(room.genaImage.activeSelf);
         room.Command("click bella");
         Assert.False(room.bellaImage.activeSelf || room.whatPlayPanel.activeSelf || room.start.activeSelf || room.end.activeSelf);
+        // Choosing one song and then the other shows the other one each time.
+        Commands("click gena", "click bella", "click gena");
+        Assert.True(room.genaImage.activeSelf && room.whatPlayPanel.activeSelf && room.start.activeSelf && room.end.activeSelf);
+        Assert.False(room.bellaImage.activeSelf);
+        room.Command("click start");
+        Assert.Equal("Соль", room.whatPlay.text);
     }
 
     [Fact]
