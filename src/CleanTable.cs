@@ -13,7 +13,8 @@ public class CleanTable : MonoBehaviour
     public Text nameSong2;
     public Text statusLearn2;
     /// <summary>
-    /// The table's state lives only in these Text fields, so clearing them here is the whole reset.
+    /// Clears the six Text fields and sets StaticClass.number back to 1, so the next finished song
+    /// fills row 1 again.
     /// </summary>
     public void ClearTable()
     {
@@ -23,5 +24,6 @@ public class CleanTable : MonoBehaviour
         numberSong2.text = "-";
         nameSong2.text = "-";
         statusLearn2.text = "-";
+        StaticClass.number = 1;
     }
 }

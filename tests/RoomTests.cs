@@ -249,6 +249,11 @@ public class RoomTests
         Assert.True(room.table.activeSelf && room.clear.activeSelf);
         room.Command("click clear");
         Assert.All(room.cells, cell => Assert.Equal("-", cell.text));
+        // A song finished after Clear starts the table again from row 1.
+        Commands("click start");
+        PlayPrompts();
+        Row(1, "1", "Bella Ciao", "Пройдено");
+        Row(2, "-", "-", "-");
         room.Command("click table");
         Assert.False(room.table.activeSelf || room.clear.activeSelf);
     }
