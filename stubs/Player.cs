@@ -1,5 +1,5 @@
-// A stand-in for the Unity player, not the engine: it runs the frames of one room the way the
-// player does, starting scripts, updating those on active objects and moving coroutines on.
+// A stand-in for the Unity engine, not the engine: its player loop, which runs the frames of one
+// room, starting scripts, updating those on active objects and moving coroutines on.
 using System.Collections.Generic;
 using System.Reflection;
 
