@@ -148,7 +148,7 @@ public class Room
     // nothing ran.
     public string Command(string line)
     {
-        string[] words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+        string[] words = line.Trim().Split(' ');
         string what = words.Length == 2 ? words[1] : "";
         int frames = 1;
         KeyCode key;

@@ -278,5 +278,6 @@ public class RoomTests
         Assert.False(StaticClass.isLearning);
         Assert.StartsWith("unknown command", room.Command("press Q"));
         Assert.StartsWith("unknown command", room.Command("dance"));
+        Assert.StartsWith("unknown command", room.Command(""));
     }
 }
