@@ -36,15 +36,17 @@ public class Cover : MonoBehaviour
 
     private void OpenCover()
     {
-        StartCoroutine(RotateCover(startRotation, endRotation));
-        // The flag flips at once, before the swing finishes, so a second toggle can start a
-        // reverse swing while this one is still running.
+        StopAllCoroutines();
+        StartCoroutine(RotateCover(coverTransform.rotation, endRotation));
+        // The flag flips at once, before the swing finishes, so a second toggle stops this swing
+        // and swings back from where the cover is.
         isOpen = true;
     }
 
     private void CloseCover()
     {
-        StartCoroutine(RotateCover(endRotation, startRotation));
+        StopAllCoroutines();
+        StartCoroutine(RotateCover(coverTransform.rotation, startRotation));
         isOpen = false;
     }
 

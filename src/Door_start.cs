@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using System.Threading;
 using UnityEngine;
 
 /// <summary>
@@ -53,10 +52,12 @@ public class Door_start : MonoBehaviour
                 elapsedTime += Time.deltaTime;
                 yield return null;
         }
+        doorTransform.rotation = to;
+        doorTransform.position = endPoint;
         // The flag is set when the opening finishes, so the camera move starts only after the door
         // is fully open.
         isOpen = true;
-        Thread.Sleep(2000);
+        yield return new WaitForSeconds(2f);
         elapsedTime = 0f;
         while (elapsedTime < openDuration)
         {
@@ -70,5 +71,7 @@ public class Door_start : MonoBehaviour
             elapsedTime += Time.deltaTime;
             yield return null;
         }
+        doorTransform.rotation = from;
+        doorTransform.position = pivotPoint;
     }
 }

@@ -38,7 +38,8 @@ public class LeftPedal : MonoBehaviour
 
     private void PressPedal()
     {
-        StartCoroutine(PressingPedal(startRotation, endRotation));
+        StopAllCoroutines();
+        StartCoroutine(PressingPedal(pedalTransform.rotation, endRotation));
         // The parameter name must match a parameter exposed on the mixer, or SetFloat has no
         // effect.
         myAudioMixer.audioMixer.SetFloat("MasterVolume", -10);
@@ -48,7 +49,8 @@ public class LeftPedal : MonoBehaviour
 
     private void UnpressPedal()
     {
-        StartCoroutine(PressingPedal(endRotation, startRotation));
+        StopAllCoroutines();
+        StartCoroutine(PressingPedal(pedalTransform.rotation, startRotation));
         myAudioMixer.audioMixer.SetFloat("MasterVolume", 0);
         isPress = false;
     }

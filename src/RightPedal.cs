@@ -39,7 +39,8 @@ public class RightPedal : MonoBehaviour
 
     private void PressPedal()
     {
-        StartCoroutine(PressingPedal(startRotation, endRotation));
+        StopAllCoroutines();
+        StartCoroutine(PressingPedal(pedalTransform.rotation, endRotation));
         // The flag is set as soon as the press starts, so sustain takes effect before the pedal
         // finishes moving.
         StaticClass.isPressedRightPedal = true;
@@ -48,7 +49,8 @@ public class RightPedal : MonoBehaviour
 
     private void UnpressPedal()
     {
-        StartCoroutine(PressingPedal(endRotation, startRotation));
+        StopAllCoroutines();
+        StartCoroutine(PressingPedal(pedalTransform.rotation, startRotation));
         // Notes that are already ringing are not stopped here. Only later key releases stop again.
         StaticClass.isPressedRightPedal = false;
         isPress = false;

@@ -59,6 +59,8 @@ public class camera_motion : MonoBehaviour
             elapsedTime += Time.deltaTime;
             yield return null;
         }
+        camTransform.rotation = to;
+        camTransform.position = endPoint;
         // The canvas becomes visible only after the loop ends, so the UI appears once the camera
         // has arrived.
         uiCanvas.SetActive(true);

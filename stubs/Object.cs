@@ -49,20 +49,49 @@ namespace UnityEngine
         public Coroutine StartCoroutine(IEnumerator routine)
         {
             Coroutine coroutine = new Coroutine(routine);
+            coroutine.owner = this;
             if (routine.MoveNext())
                 Player.coroutines.Add(coroutine);
             return coroutine;
+        }
+
+        public void StopAllCoroutines()
+        {
+            Player.coroutines.RemoveAll(coroutine => coroutine.owner == this);
         }
     }
 
     public class Coroutine
     {
         public IEnumerator routine;
+        public MonoBehaviour owner;
         public int frame = Player.frame;
+        float waited;
 
         public Coroutine(IEnumerator routine)
         {
             this.routine = routine;
+        }
+
+        // Whether the routine may move on in a frame of these seconds: a yielded WaitForSeconds
+        // holds it until that much time has passed, anything else for one frame.
+        public bool Waited(float seconds)
+        {
+            WaitForSeconds wait = routine.Current as WaitForSeconds;
+            if (wait != null && (waited += seconds) < wait.seconds)
+                return false;
+            waited = 0f;
+            return true;
+        }
+    }
+
+    public class WaitForSeconds
+    {
+        public float seconds;
+
+        public WaitForSeconds(float seconds)
+        {
+            this.seconds = seconds;
         }
     }
 

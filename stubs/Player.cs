@@ -48,7 +48,7 @@ namespace UnityEngine
             foreach (MonoBehaviour script in Scripts())
                 Call(script, "Update");
             foreach (Coroutine coroutine in coroutines.ToArray())
-                if (coroutine.frame < frame && !coroutine.routine.MoveNext())
+                if (coroutine.frame < frame && coroutine.Waited(seconds) && !coroutine.routine.MoveNext())
                     coroutines.Remove(coroutine);
             Input.down = Input.up = new HashSet<KeyCode>();
         }

@@ -78,7 +78,10 @@ public class RoomTests
         Assert.True(Door_start.isOpen);
         Assert.InRange(Angle(room.door, Quaternion.Euler(0f, 0f, -90f)), 0f, 1f);
         Near(new Vector3(0f, 0f, 0f), room.door.transform.position);
-        room.Command("wait 2.05");
+        // It stays open for two seconds while the frames go on, then swings shut.
+        room.Command("wait 1.9");
+        Assert.InRange(Angle(room.door, Quaternion.Euler(0f, 0f, -90f)), 0f, 1f);
+        room.Command("wait 2.2");
         Assert.InRange(Angle(room.door, Quaternion.identity), 0f, 1f);
         Near(new Vector3(-3f, 0f, -2f), room.door.transform.position);
     }
