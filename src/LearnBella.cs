@@ -21,13 +21,15 @@ public class LearnBella : MonoBehaviour
     void Update()
     {
         // This compares against the last key pressed on the keyboard. Mouse hover does not set
-        // tagPianoKey.
-        if (bellaNotes[StaticClass.index1] == StaticClass.tagPianoKey && StaticClass.isLearning == true)
+        // tagPianoKey. A match clears it, so a repeated note needs the key pressed again, and the
+        // song is finished once its last note is played.
+        if (StaticClass.index1 < bellaNotes.Length - 1 && bellaNotes[StaticClass.index1] == StaticClass.tagPianoKey && StaticClass.isLearning == true)
         {
             whatPlayNote.text = bellaNotes[StaticClass.index1 + 1];
             StaticClass.index1++;
+            StaticClass.tagPianoKey = null;
         }
-        else if (bellaNotes[StaticClass.index1] == "Ре" && StaticClass.index1 == bellaNotes.Length - 1)
+        else if (bellaNotes[StaticClass.index1] == StaticClass.tagPianoKey && StaticClass.index1 == bellaNotes.Length - 1)
         {
             StaticClass.index1 = 0;
             StaticClass.isLearning = false;

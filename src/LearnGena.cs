@@ -30,14 +30,16 @@ public class LearnGena : MonoBehaviour
                            "Соль", "До" };
     void Update()
     {
-        // This compares against the last key pressed on the keyboard. tagPianoKey keeps its value,
-        // so a repeated note needs the same key reported again.
-        if (genaNotes[StaticClass.index2] ==  StaticClass.tagPianoKey && StaticClass.isLearning == true)
+        // This compares against the last key pressed on the keyboard. A match clears tagPianoKey,
+        // so a repeated note needs the key pressed again, and the song is finished once its last
+        // note is played.
+        if (StaticClass.index2 < genaNotes.Length - 1 && genaNotes[StaticClass.index2] ==  StaticClass.tagPianoKey && StaticClass.isLearning == true)
         {
             whatPlayNote.text = genaNotes[StaticClass.index2+1];
             StaticClass.index2++;
+            StaticClass.tagPianoKey = null;
         }
-        else if (genaNotes[StaticClass.index2] == "До" && StaticClass.index2 == genaNotes.Length - 1)
+        else if (genaNotes[StaticClass.index2] == StaticClass.tagPianoKey && StaticClass.index2 == genaNotes.Length - 1)
         {
             StaticClass.index2 = 0;
             StaticClass.isLearning = false;

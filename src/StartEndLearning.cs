@@ -17,6 +17,8 @@ public class StartEndLearning : MonoBehaviour
         else
             whatPlay.text = "Ля";
         StaticClass.isLearning = true;
+        // A key pressed before the start is no answer to the first prompt.
+        StaticClass.tagPianoKey = null;
         StaticClass.index1 = 0;
         StaticClass.index2 = 0;
     }

@@ -54,12 +54,14 @@ public class RoomTests
         Commands("press " + letter, "release " + letter);
     }
 
-    // Plays each prompted note until the song is finished.
-    void PlayPrompts()
+    // Plays each prompted note until the song is finished, and says how many presses it took.
+    int PlayPrompts()
     {
-        for (int i = 0; StaticClass.isLearning && i < 200; i++)
+        int presses = 0;
+        for (; StaticClass.isLearning && presses < 200; presses++)
             PlayKey(room.whatPlay.text);
         Assert.False(StaticClass.isLearning);
+        return presses;
     }
 
     void Row(int row, string number, string name, string status)
@@ -215,16 +217,13 @@ public class RoomTests
     public void LearningBellaCiaoFillsTheFirstRow()
     {
         Ready();
-        Commands("click learn", "click bella", "click start");
+        // Neither Ля played before the start nor a wrong key answers the first prompt.
+        Commands("click learn", "click bella", "press H", "release H", "click start");
         PlayKey("Си");
         Assert.Equal(0, StaticClass.index1);
         Assert.Equal("Ля", room.whatPlay.text);
-        for (int i = 0; StaticClass.isLearning && i < 200; i++)
-        {
-            int before = StaticClass.index1;
-            PlayKey(room.whatPlay.text);
-            Assert.True(StaticClass.index1 > before || !StaticClass.isLearning);
-        }
+        // Each of the 38 notes takes its own press: the repeated Ля and Ля диез, and the last Ре.
+        Assert.Equal(38, PlayPrompts());
         Row(1, "1", "Bella Ciao", "Пройдено");
         Row(2, "-", "-", "-");
         Assert.Equal(2, StaticClass.number);
@@ -237,7 +236,8 @@ public class RoomTests
         Commands("click learn", "click bella", "click start");
         PlayPrompts();
         Commands("click gena", "click start");
-        PlayPrompts();
+        // Each of the 102 notes takes its own press, the repeats and the last До among them.
+        Assert.Equal(102, PlayPrompts());
         Row(1, "1", "Bella Ciao", "Пройдено");
         Row(2, "2", "Песенка крокодила Гены", "Пройдено");
     }
