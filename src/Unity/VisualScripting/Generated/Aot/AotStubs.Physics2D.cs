@@ -22,12 +22,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both operands are typed UnityEngine.Object because the == operator is declared there
             // and inherited by PolygonCollider2D. The values stay default because the stub's
             // effect comes from the types it names, not from any data.
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
             // The result goes into an unused local because a bare comparison is not a valid C#
             // statement. The assignment is what keeps the operator reference in the body.
-            var c10 = c8 == c9;
+            var result = left == right;
             // Constructing the invoker with these exact type arguments makes the compiler emit
             // this closed generic instantiation. The MethodInfo is left as default because only
             // the type arguments matter here; changing any of them preserves a different
@@ -36,7 +36,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both Invoke forms, with the two operands and with none, are written out so each
             // overload is compiled for this instantiation. Dropping either call can leave that
             // overload without code in the build.
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -47,14 +47,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_PolygonCollider2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
             // An unused local again, for the same reason as the equality stub: a bare !=
             // expression does not compile as a statement.
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -66,18 +66,18 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_CompositeCollider2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
             // This cast calls the implicit bool conversion declared on UnityEngine.Object. Scripts
             // use it as the truth test on a component reference, and it reports false for a null
             // or destroyed object.
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             // The truth test takes one operand, so this invoker has two type arguments, operand
             // and result, rather than the three used by the comparison stubs.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             // As with the comparisons, both Invoke forms are called so each overload is compiled
             // for this one-argument instantiation.
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -89,24 +89,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_CompositeCollider2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_CompositeCollider2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -117,11 +117,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Joint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -132,24 +132,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Joint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Joint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -160,35 +160,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AnchoredJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AnchoredJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AnchoredJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -200,315 +200,315 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_SpringJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_SpringJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_SpringJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_DistanceJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_DistanceJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_DistanceJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_FrictionJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_FrictionJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_FrictionJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_HingeJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_HingeJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_HingeJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_RelativeJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_RelativeJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_RelativeJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_SliderJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_SliderJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_SliderJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_TargetJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_TargetJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_TargetJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_FixedJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_FixedJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_FixedJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_WheelJoint2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_WheelJoint2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_WheelJoint2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -519,11 +519,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Effector2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -533,24 +533,24 @@ namespace Unity.VisualScripting.Generated.Aot
          [Preserve]
         public static void UnityEngine_Effector2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_Effector2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -561,175 +561,175 @@ namespace Unity.VisualScripting.Generated.Aot
          [Preserve]
         public static void UnityEngine_AreaEffector2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_AreaEffector2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_AreaEffector2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_BuoyancyEffector2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_BuoyancyEffector2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_PointEffector2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_PointEffector2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_PointEffector2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_PlatformEffector2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_PlatformEffector2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_PlatformEffector2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_SurfaceEffector2D_op_Implicit()
         {
-            UnityEngine.Object c8 = default;
+            UnityEngine.Object operand = default;
 
-            var c10 = (bool)c8;
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_SurfaceEffector2D_op_Equality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 == c9;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
          [Preserve]
         public static void UnityEngine_SurfaceEffector2D_op_Inequality()
         {
-            UnityEngine.Object c8 = default;
-            UnityEngine.Object c9 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
 
-            var c10 = c8 != c9;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, c8, c9);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
     }

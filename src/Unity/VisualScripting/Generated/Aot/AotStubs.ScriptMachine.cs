@@ -13,9 +13,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = arg0 != arg1;
             // Constructing the generic invoker with these exact type arguments makes ahead-of-time
             // compilation emit code for this instantiation, which reflection cannot create later.
-            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker2.Invoke(null, arg0, arg1);
-            invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }

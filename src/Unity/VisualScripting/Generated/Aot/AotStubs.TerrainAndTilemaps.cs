@@ -37,13 +37,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The generic arguments use UnityEngine.Object rather than the derived type because
             // the operator is declared on Object. This concrete closed generic type must exist at
             // build time, since AOT targets cannot generate it while the game is running.
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // This call roots the Invoke overload that takes one argument. If the stub were ever
             // executed, the invoker would be holding a null MethodInfo.
-            fetchResult.Invoke(null, arg0);
+            invoker.Invoke(null, arg0);
             // This call roots the parameterless Invoke overload as well. Both overloads are
             // referenced so either call path a graph takes is kept.
-            fetchResult.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// This follows the same pattern for the equality operator. It preserves the two-argument
@@ -60,10 +60,10 @@ namespace Unity.VisualScripting.Generated.Aot
             bool returnValue = arg0 == arg1;
             // The two Object type parameters plus the bool result must match the signature of the
             // Object operator, or the wrong generic instantiation would be kept.
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // This roots the two-argument Invoke overload that a compare node calls.
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// This stub preserves the inequality operator and its invoker, mirroring the equality stub
@@ -75,9 +75,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.PhysicsUpdateBehaviour2D arg0 = default;
             UnityEngine.PhysicsUpdateBehaviour2D arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// This is the same trio of stubs (bool conversion, ==, !=) for ConstantForce2D. Every type
@@ -90,9 +90,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // survives stripping.
             UnityEngine.ConstantForce2D arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ConstantForce2D_op_Equality()
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.ConstantForce2D arg0 = default;
             UnityEngine.ConstantForce2D arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ConstantForce2D_op_Inequality()
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.ConstantForce2D arg0 = default;
             UnityEngine.ConstantForce2D arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// These are the bool, == and != stubs for PhysicsMaterial2D, following the same pattern as
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.PhysicsMaterial2D arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PhysicsMaterial2D_op_Equality()
@@ -133,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.PhysicsMaterial2D arg0 = default;
             UnityEngine.PhysicsMaterial2D arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PhysicsMaterial2D_op_Inequality()
@@ -143,9 +143,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.PhysicsMaterial2D arg0 = default;
             UnityEngine.PhysicsMaterial2D arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// These are the bool, == and != stubs for SpriteMask.
@@ -155,9 +155,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.SpriteMask arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SpriteMask_op_Equality()
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.SpriteMask arg0 = default;
             UnityEngine.SpriteMask arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SpriteMask_op_Inequality()
@@ -175,9 +175,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.SpriteMask arg0 = default;
             UnityEngine.SpriteMask arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// These are the bool, == and != stubs for Terrain, Tree, TerrainData, TerrainLayer and
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Terrain arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Terrain_op_Equality()
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Terrain arg0 = default;
             UnityEngine.Terrain arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Terrain_op_Inequality()
@@ -208,18 +208,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Terrain arg0 = default;
             UnityEngine.Terrain arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tree_op_Implicit()
         {
             UnityEngine.Tree arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tree_op_Equality()
@@ -227,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tree arg0 = default;
             UnityEngine.Tree arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tree_op_Inequality()
@@ -237,9 +237,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tree arg0 = default;
             UnityEngine.Tree arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// TerrainData is an asset rather than a component, but the stub shape is identical because
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.TerrainData arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TerrainData_op_Equality()
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.TerrainData arg0 = default;
             UnityEngine.TerrainData arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TerrainData_op_Inequality()
@@ -270,18 +270,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.TerrainData arg0 = default;
             UnityEngine.TerrainData arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
             UnityEngine.TerrainLayer arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TerrainLayer_op_Equality()
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.TerrainLayer arg0 = default;
             UnityEngine.TerrainLayer arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TerrainLayer_op_Inequality()
@@ -299,18 +299,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.TerrainLayer arg0 = default;
             UnityEngine.TerrainLayer arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
             UnityEngine.TerrainCollider arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TerrainCollider_op_Equality()
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.TerrainCollider arg0 = default;
             UnityEngine.TerrainCollider arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TerrainCollider_op_Inequality()
@@ -328,9 +328,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.TerrainCollider arg0 = default;
             UnityEngine.TerrainCollider arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// These are the bool, == and != stubs for TextMesh and Font.
@@ -340,9 +340,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.TextMesh arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TextMesh_op_Equality()
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.TextMesh arg0 = default;
             UnityEngine.TextMesh arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TextMesh_op_Inequality()
@@ -360,18 +360,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.TextMesh arg0 = default;
             UnityEngine.TextMesh arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Font_op_Implicit()
         {
             UnityEngine.Font arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Font_op_Equality()
@@ -379,9 +379,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Font arg0 = default;
             UnityEngine.Font arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Font_op_Inequality()
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Font arg0 = default;
             UnityEngine.Font arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// These are the bool, == and != stubs for GridBrushBase, followed by the Tilemaps types.
@@ -401,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.GridBrushBase arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_GridBrushBase_op_Equality()
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.GridBrushBase arg0 = default;
             UnityEngine.GridBrushBase arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_GridBrushBase_op_Inequality()
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.GridBrushBase arg0 = default;
             UnityEngine.GridBrushBase arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The Tilemaps types are referenced by their full namespace. The generated method names
@@ -434,9 +434,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Tilemaps.Tile arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_Tile_op_Equality()
@@ -444,9 +444,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.Tile arg0 = default;
             UnityEngine.Tilemaps.Tile arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_Tile_op_Inequality()
@@ -454,18 +454,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.Tile arg0 = default;
             UnityEngine.Tilemaps.Tile arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
             UnityEngine.Tilemaps.TileBase arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_TileBase_op_Equality()
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.TileBase arg0 = default;
             UnityEngine.Tilemaps.TileBase arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_TileBase_op_Inequality()
@@ -483,18 +483,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.TileBase arg0 = default;
             UnityEngine.Tilemaps.TileBase arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
             UnityEngine.Tilemaps.Tilemap arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_Tilemap_op_Equality()
@@ -502,9 +502,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.Tilemap arg0 = default;
             UnityEngine.Tilemaps.Tilemap arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_Tilemap_op_Inequality()
@@ -512,18 +512,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.Tilemap arg0 = default;
             UnityEngine.Tilemaps.Tilemap arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
             UnityEngine.Tilemaps.TilemapRenderer arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Equality()
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.TilemapRenderer arg0 = default;
             UnityEngine.Tilemaps.TilemapRenderer arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Inequality()
@@ -541,18 +541,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.TilemapRenderer arg0 = default;
             UnityEngine.Tilemaps.TilemapRenderer arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
         {
             UnityEngine.Tilemaps.TilemapCollider2D arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Equality()
@@ -560,9 +560,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.TilemapCollider2D arg0 = default;
             UnityEngine.Tilemaps.TilemapCollider2D arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Inequality()
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Tilemaps.TilemapCollider2D arg0 = default;
             UnityEngine.Tilemaps.TilemapCollider2D arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// These are the stubs for the UI canvas types CanvasGroup and CanvasRenderer.
@@ -582,9 +582,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.CanvasGroup arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CanvasGroup_op_Equality()
@@ -592,9 +592,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CanvasGroup arg0 = default;
             UnityEngine.CanvasGroup arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CanvasGroup_op_Inequality()
@@ -602,9 +602,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CanvasGroup arg0 = default;
             UnityEngine.CanvasGroup arg1 = default;
             bool returnValue = arg0 != arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// This CanvasRenderer group stops after equality, with no inequality stub. Only members
@@ -616,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.CanvasRenderer arg0 = default;
             bool returnValue = (bool)arg0;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CanvasRenderer_op_Equality()
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CanvasRenderer arg0 = default;
             UnityEngine.CanvasRenderer arg1 = default;
             bool returnValue = arg0 == arg1;
-            var fetchResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fetchResult.Invoke(null, arg0, arg1);
-            fetchResult.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
