@@ -43,10 +43,10 @@ public class camera_motion : MonoBehaviour
 
     public void MoveCamera()
     {
-        StartCoroutine(MotionDoor(startRotation, endRotation));
+        StartCoroutine(MotionCamera(startRotation, endRotation));
     }
 
-    private IEnumerator MotionDoor(Quaternion from, Quaternion to)
+    private IEnumerator MotionCamera(Quaternion from, Quaternion to)
     {
         float elapsedTime = 0f;
         while (elapsedTime < openDuration)
